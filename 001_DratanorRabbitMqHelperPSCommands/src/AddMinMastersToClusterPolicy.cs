@@ -31,9 +31,7 @@ namespace Dratanor.RabbitMq.Helper.PSCommands.Clustering.Policy
                 // The policy is read back first so the new key is merged into its existing
                 // definition rather than replacing it.
                 Dratanor.RabbitMq.Helper.Logic.ManagementClients.Rest.Models.Policy? currentPolicy = restManagementConsoleClient.GetPolicyByName(Name!);
-                // Dictionary.Add throws if the policy already has a "queue-master-locator" key, so
-                // rerunning on the same policy fails.
-                currentPolicy!.definition.Add("queue-master-locator", "min-masters");
+                currentPolicy!.definition["queue-master-locator"] = "min-masters";
                 WriteVerbose("Added min-masters definition to the policy");
                 // VirtualHost defaults to "/" while the lookup takes only the name, so a policy in
                 // another vhost needs VirtualHost passed explicitly.
