@@ -1,6 +1,5 @@
 using System.Management.Automation;
-using System.Net;
-using System.Net.Sockets;
+using Dratanor.RabbitMq.Helper.Tests;
 using Xunit;
 using static Dratanor.RabbitMq.Helper.PSCommands.Tests.PowerShellSession;
 
@@ -48,24 +47,10 @@ public class InstallationCommandsTests : IDisposable
     [Fact]
     public void InstallConnector_Online_DownloadsTheSetupProgramsAndWritesTheTlsListener()
     {
-        var port = new TcpListener(IPAddress.Loopback, 0);
-        port.Start();
-        string url = $"http://127.0.0.1:{((IPEndPoint)port.LocalEndpoint).Port}/";
-        port.Stop();
-        using var server = new HttpListener { Prefixes = { url } };
-        server.Start();
-        _ = Task.Run(async () =>
-        {
-            while (server.IsListening)
-            {
-                var context = await server.GetContextAsync();
-                context.Response.OutputStream.Write(File.ReadAllBytes(Path.Combine(stubs, context.Request.Url!.Segments.Last())));
-                context.Response.Close();
-            }
-        });
+        using var server = new StubServer(stubs);
         string config = Path.Combine(folder, "config", "rabbitmq.conf");
 
-        string output = InstallConnector($"-UseTls -ConfigFilePath '{config}' -ErlangInstallerUrl {url}otp_win64_25.2.3.exe -RabbitMqInstallerUrl {url}rabbitmq-server-3.10.8.exe");
+        string output = InstallConnector($"-UseTls -ConfigFilePath '{config}' -ErlangInstallerUrl {server.Url}otp_win64_25.2.3.exe -RabbitMqInstallerUrl {server.Url}rabbitmq-server-3.10.8.exe");
 
         Assert.Contains("rabbitmq-server-3.10.8.exe stand-in: /S", output);
         Assert.True(File.Exists(Path.Combine(folder, "otp_win64_25.2.3.exe")));
