@@ -1,7 +1,7 @@
 using Dratanor.RabbitMq.Helper.UI.Forms.Installation;
 using Dratanor.RabbitMq.Helper.UI.Forms.Upgradation;
 using Dratanor.RabbitMq.Helper.UI.Forms;
-using Dratanor.RabbitMq.Helper.Logic.Message;
+using Dratanor.RabbitMq.Helper.UI.Forms.Clustering;
 
 namespace Dratanor.RabbitMq.Helper.UI
 {
@@ -26,7 +26,7 @@ namespace Dratanor.RabbitMq.Helper.UI
         private void btnInstall_Click(object sender, EventArgs e)
         {
             this.Hide();
-            new InstallationOptionsForm(powerShellManager, this).ShowDialog();
+            new Forms.Installation.InstallationOptionsForm(powerShellManager, this).ShowDialog();
            
         }
         private void btnUpdate_Click(object sender, EventArgs e)

@@ -38,6 +38,8 @@ namespace Dratanor.RabbitMq.Helper.UI
         private void back_Click(object sender, EventArgs e)
         {
             this.Hide();
+            // Under Mono a dialog that hides, rather than closes, leaves the forms it disabled disabled.
+            prevForm.Enabled = true;
             prevForm.Show();
         }
 

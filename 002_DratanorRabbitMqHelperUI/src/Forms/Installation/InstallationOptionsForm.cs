@@ -48,6 +48,8 @@ public partial class InstallationOptionsForm : Form
     private void back_Click(object sender, EventArgs e)
     {
         Hide();
+        // Under Mono a dialog that hides, rather than closes, leaves the forms it disabled disabled.
+        this.parentForm.Enabled = true;
         this.parentForm.Show();
     }
 
