@@ -23,7 +23,7 @@ internal sealed class StubServer : IDisposable
             while (listener.IsListening)
             {
                 var context = await listener.GetContextAsync();
-                byte[] file = File.ReadAllBytes(Path.Combine(stubs, context.Request.Url.Segments.Last()));
+                byte[] file = File.ReadAllBytes(Path.Combine(stubs, context.Request.Url!.Segments.Last()));
                 context.Response.OutputStream.Write(file, 0, file.Length);
                 context.Response.Close();
             }
