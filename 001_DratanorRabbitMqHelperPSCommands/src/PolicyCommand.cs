@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using Dratanor.RabbitMq.Helper.Logic.ManagementClients.Rest;
-using Dratanor.RabbitMq.Helper.Logic.ManagementClients.Rest.Models;
 
 namespace Dratanor.RabbitMq.Helper.PSCommands.Clustering.Policy
 {
