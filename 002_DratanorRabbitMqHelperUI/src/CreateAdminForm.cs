@@ -35,7 +35,7 @@ namespace Dratanor.RabbitMq.Helper.UI
 
         private void next_Click(object sender, EventArgs e)
         {
-            if (txtBoxUserName.Text.Contains(' '))
+            if (txtBoxUserName.Text.Any(char.IsWhiteSpace))
             {
                 System.Windows.Forms.MessageBox.Show("Whitespace characters are not allowed in the Username.", "Invalid Username", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtBoxUserName.Clear();

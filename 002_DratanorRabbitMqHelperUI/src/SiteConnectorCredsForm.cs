@@ -47,9 +47,9 @@ namespace Dratanor.RabbitMq.Helper.UI
         {
             string userName = txtBoxUserName.Text;
             string password = txtBoxPassword.Text;
-            // Only the space character is rejected here. Clearing the box fires
+            // Any whitespace is rejected here. Clearing the box fires
             // textBox_TextChanged, which disables Next again until a new name is typed.
-            if (userName.Contains(' '))
+            if (userName.Any(char.IsWhiteSpace))
             {
                 System.Windows.Forms.MessageBox.Show("Whitespace characters are not allowed in the Username.", "Invalid Username", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtBoxUserName.Clear();
@@ -61,9 +61,10 @@ namespace Dratanor.RabbitMq.Helper.UI
                 UserData.SCUserName = txtBoxUserName.Text;
                 UserData.SCPassword = txtBoxPassword.Text;
                 this.Hide();
-                // ShowDialog blocks until CreateAdminForm closes; this form is hidden, not closed,
-                // and passed on as its previous form.
-                new CreateAdminForm(powerShellManager, this, installationType).ShowDialog();
+                // ShowDialog blocks until CreateAdminForm closes, which is then disposed; this form
+                // is hidden, not closed, and passed on as its previous form.
+                using (var createAdminForm = new CreateAdminForm(powerShellManager, this, installationType))
+                    createAdminForm.ShowDialog();
             }
             
         }

@@ -13,12 +13,13 @@ public partial class InstallationOptionsForm : Form
     }
 
     /// <summary>
-    /// Modal, so this call returns only after the license form closes. This form stays hidden
-    /// meanwhile and is passed in as that form's parent.
+    /// Modal, so this call returns only after the license form closes, and then disposes it. This
+    /// form stays hidden meanwhile and is passed in as that form's parent.
     /// </summary>
     private void OpenAppLicenseForm(InstallationType installationType)
     {
-        new AppLicenseForm(this.powerShellManager, installationType, this).ShowDialog();
+        using var appLicenseForm = new AppLicenseForm(this.powerShellManager, installationType, this);
+        appLicenseForm.ShowDialog();
     }
 
     private void onlineNonTLSInstallation_Click(object sender, EventArgs e)
