@@ -109,8 +109,10 @@ public class WizardTests : IDisposable
         Assert.Equal(rabbitMq, output.Contains("rabbitmq-server-3.10.8.exe stand-in: /S"));
     }
 
-    [Fact]
-    public void Cluster_ShowsTheNodesForTheAdminCredentials()
+    [Theory]
+    [InlineData("guest", "running : True")]
+    [InlineData("wrong", "| GET /api/nodes answered 401 Unauthorized")]
+    public void Cluster_ShowsTheNodesOrThePlainErrorForTheAdminCredentials(string password, string expected)
     {
         string output = null;
 
@@ -121,12 +123,12 @@ public class WizardTests : IDisposable
             var adminCreds = await Shown<AdminCredsForm>();
             adminCreds.Type("txtBoxUserName", "guest");
             Assert.False(adminCreds.Get<Button>("next").Enabled);
-            adminCreds.Type("txtBoxPassword", "guest");
+            adminCreds.Type("txtBoxPassword", password);
             await adminCreds.Press("next");
             output = await Output();
         });
 
-        Assert.Contains("running : True", output);
+        Assert.Contains(expected, output);
     }
 
     [Theory]
