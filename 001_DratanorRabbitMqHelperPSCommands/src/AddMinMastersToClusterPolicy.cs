@@ -35,7 +35,7 @@ namespace Dratanor.RabbitMq.Helper.PSCommands.Clustering.Policy
                 WriteVerbose("Added min-masters definition to the policy");
                 // VirtualHost defaults to "/" while the lookup takes only the name, so a policy in
                 // another vhost needs VirtualHost passed explicitly.
-                var policy = restManagementConsoleClient.CreatePolicy(VirtualHost!, Name!, currentPolicy);
+                restManagementConsoleClient.CreatePolicy(VirtualHost!, Name!, currentPolicy);
             }
             catch (Exception ex) { throw new Exception("Wrong ADMIN Credentials...\n"+ex.Message); }
         }
