@@ -19,9 +19,9 @@ partial class AdminCredsForm
         this.tableLayoutPanel2 = new TableLayoutPanel();
         this.label2 = new Label();
         this.txtBoxPassword = new TextBox();
-        this.siteConnectorPassword = new Label();
+        this.adminPassword = new Label();
         this.txtBoxUserName = new TextBox();
-        this.siteConnectorUserName = new Label();
+        this.adminUserName = new Label();
         this.label1 = new Label();
         this.flowLayoutPanel1 = new FlowLayoutPanel();
         this.cancel = new Button();
@@ -37,9 +37,9 @@ partial class AdminCredsForm
         this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
         this.tableLayoutPanel2.Controls.Add(this.label2, 0, 0);
         this.tableLayoutPanel2.Controls.Add(this.txtBoxPassword, 0, 5);
-        this.tableLayoutPanel2.Controls.Add(this.siteConnectorPassword, 0, 4);
+        this.tableLayoutPanel2.Controls.Add(this.adminPassword, 0, 4);
         this.tableLayoutPanel2.Controls.Add(this.txtBoxUserName, 0, 3);
-        this.tableLayoutPanel2.Controls.Add(this.siteConnectorUserName, 0, 2);
+        this.tableLayoutPanel2.Controls.Add(this.adminUserName, 0, 2);
         this.tableLayoutPanel2.Controls.Add(this.label1, 0, 1);
         this.tableLayoutPanel2.Dock = DockStyle.Top;
         this.tableLayoutPanel2.Location = new Point(20, 20);
@@ -79,15 +79,15 @@ partial class AdminCredsForm
         this.txtBoxPassword.UseSystemPasswordChar = true;
         this.txtBoxPassword.TextChanged += new EventHandler(this.textBox_TextChanged);
         // 
-        // siteConnectorPassword
+        // adminPassword
         // 
-        this.siteConnectorPassword.AutoSize = true;
-        this.siteConnectorPassword.Location = new Point(10, 166);
-        this.siteConnectorPassword.Margin = new Padding(5, 12, 5, 5);
-        this.siteConnectorPassword.Name = "siteConnectorPassword";
-        this.siteConnectorPassword.Size = new Size(60, 14);
-        this.siteConnectorPassword.TabIndex = 2;
-        this.siteConnectorPassword.Text = "Password:";
+        this.adminPassword.AutoSize = true;
+        this.adminPassword.Location = new Point(10, 166);
+        this.adminPassword.Margin = new Padding(5, 12, 5, 5);
+        this.adminPassword.Name = "adminPassword";
+        this.adminPassword.Size = new Size(60, 14);
+        this.adminPassword.TabIndex = 2;
+        this.adminPassword.Text = "Password:";
         // 
         // txtBoxUserName
         // 
@@ -100,15 +100,15 @@ partial class AdminCredsForm
         this.txtBoxUserName.TabIndex = 0;
         this.txtBoxUserName.TextChanged += new EventHandler(this.textBox_TextChanged);
         // 
-        // siteConnectorUserName
+        // adminUserName
         // 
-        this.siteConnectorUserName.AutoSize = true;
-        this.siteConnectorUserName.Location = new Point(10, 105);
-        this.siteConnectorUserName.Margin = new Padding(5, 12, 5, 5);
-        this.siteConnectorUserName.Name = "siteConnectorUserName";
-        this.siteConnectorUserName.Size = new Size(63, 12);
-        this.siteConnectorUserName.TabIndex = 1;
-        this.siteConnectorUserName.Text = "Username:";
+        this.adminUserName.AutoSize = true;
+        this.adminUserName.Location = new Point(10, 105);
+        this.adminUserName.Margin = new Padding(5, 12, 5, 5);
+        this.adminUserName.Name = "adminUserName";
+        this.adminUserName.Size = new Size(63, 12);
+        this.adminUserName.TabIndex = 1;
+        this.adminUserName.Text = "Username:";
         // 
         // label1
         // 
@@ -188,9 +188,9 @@ partial class AdminCredsForm
     private TableLayoutPanel tableLayoutPanel2;
     private Label label1;
     private TextBox txtBoxPassword;
-    private Label siteConnectorPassword;
+    private Label adminPassword;
     private TextBox txtBoxUserName;
-    private Label siteConnectorUserName;
+    private Label adminUserName;
     private Label label2;
     private FlowLayoutPanel flowLayoutPanel1;
     private Button cancel;
